@@ -48,5 +48,5 @@ public class Transform : Component {
 
 public record struct Vector2(float x, float y) {
 	public static float Distance(Vector2 a, Vector2 b) => Mathf.Sqrt((a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y));
-	public override string ToString() => $"({x:F1}, {y:F1})";
+	public override string ToString() => System.FormattableString.Invariant($"({x:F1}, {y:F1})");
 }
